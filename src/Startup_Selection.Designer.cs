@@ -16,6 +16,7 @@ namespace WindowsFormsApplication2
         private void InitializeComponent()
         {
             this.But_open_existing = new System.Windows.Forms.Button();
+            this.but_empty_config = new System.Windows.Forms.Button();
             this.but_download_defaults = new System.Windows.Forms.Button();
             this.cb_startup_choice = new System.Windows.Forms.ComboBox();
             this.SuspendLayout();
@@ -30,9 +31,19 @@ namespace WindowsFormsApplication2
             this.But_open_existing.UseVisualStyleBackColor = true;
             this.But_open_existing.Click += new System.EventHandler(this.But_open_existing_Click);
             // 
+            // but_empty_config
+            // 
+            this.but_empty_config.Location = new System.Drawing.Point(131, 12);
+            this.but_empty_config.Name = "but_empty_config";
+            this.but_empty_config.Size = new System.Drawing.Size(110, 41);
+            this.but_empty_config.TabIndex = 1;
+            this.but_empty_config.Text = "Empty Configuration";
+            this.but_empty_config.UseVisualStyleBackColor = true;
+            this.but_empty_config.Click += new System.EventHandler(this.but_empty_config_Click);
+            // 
             // but_download_defaults
             // 
-            this.but_download_defaults.Location = new System.Drawing.Point(131, 12);
+            this.but_download_defaults.Location = new System.Drawing.Point(247, 12);
             this.but_download_defaults.Name = "but_download_defaults";
             this.but_download_defaults.Size = new System.Drawing.Size(110, 41);
             this.but_download_defaults.TabIndex = 2;
@@ -56,10 +67,11 @@ namespace WindowsFormsApplication2
             // Startup_Selection
             // 
             this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.None;
-            this.ClientSize = new System.Drawing.Size(250, 65);
+            this.ClientSize = new System.Drawing.Size(366, 65);
             this.ControlBox = false;
             this.Controls.Add(this.cb_startup_choice);
             this.Controls.Add(this.but_download_defaults);
+            this.Controls.Add(this.but_empty_config);
             this.Controls.Add(this.But_open_existing);
             this.MaximizeBox = false;
             this.MinimizeBox = false;
@@ -72,6 +84,7 @@ namespace WindowsFormsApplication2
         }
 
         private System.Windows.Forms.Button But_open_existing;
+        private System.Windows.Forms.Button but_empty_config;
         private System.Windows.Forms.Button but_download_defaults;
         private System.Windows.Forms.ComboBox cb_startup_choice;
     }

@@ -8,6 +8,7 @@ namespace WindowsFormsApplication2
     {
         [Theory]
         [InlineData("But_open_existing", 0)]
+        [InlineData("but_empty_config", 1)]
         [InlineData("but_download_defaults", 2)]
         public void Clicked_button_hands_back_its_index(String button, Int32 index)
         {
