@@ -26,7 +26,6 @@ namespace WindowsFormsApplication2
             this.cb_startup_choice.SelectedIndex = 2;
         }
         public Int32 startup_choice()
-
         {
             // Blocks the caller until a button sets the hidden combo box, while DoEvents keeps
             // clicks processed so the loop can end.
